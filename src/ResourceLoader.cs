@@ -5,13 +5,11 @@ namespace utxtFltBarWpf_TextWrap
 {
 	public class ResourceLoader
 	{
-		private static global::System.Resources.ResourceManager _rm;
-		private static global::System.Type _baseType;
+		private static ResourceManager _rm;
 
 		static ResourceLoader()
 		{
-			_baseType = global::System.Type.GetType("utxtFltBarWpf_TextWrap.ResourceLoader");
-			_rm = new global::System.Resources.ResourceManager("utxtFltBarWpf_TextWrap.Resources.String", _baseType.Assembly);
+			_rm = new ResourceManager("utxtFltBarWpf_TextWrap.Resources.String", typeof(ResourceLoader).Assembly);
 		}
 
 		public static string LoadString(string ID)
