@@ -56,9 +56,9 @@ namespace utxtFltBarWpf_TextWrap
             InitializeComponent();
 
             // add event handler for TextWrap
-            this.BtnTextWrap_Straight.Click += new System.Windows.RoutedEventHandler(this.OnBtnTextWrap_Straight);
-            this.BtnTextWrap_ClockWise.Click += new System.Windows.RoutedEventHandler(this.OnBtnTextWrap_ClockWise);
-            this.BtnTextWrap_CounterClockWise.Click += new System.Windows.RoutedEventHandler(this.OnBtnTextWrap_CounterClockWise);
+            this.BtnTextWrap_Straight.Click += new RoutedEventHandler(this.OnBtnTextWrap_Straight);
+            this.BtnTextWrap_ClockWise.Click += new RoutedEventHandler(this.OnBtnTextWrap_ClockWise);
+            this.BtnTextWrap_CounterClockWise.Click += new RoutedEventHandler(this.OnBtnTextWrap_CounterClockWise);
 
             ToolTip tooltipTextWrap = new ToolTip();
             tooltipTextWrap.Content = ResourceLoader.LoadString("CDLABEL_TEXTBAR_TEXTSTRAIGHT");
