@@ -79,9 +79,9 @@ namespace utxtFltBarWpf_TextWrap
         /// <summary>
         /// public function to set text wrap type
         /// </summary>
-        public void SetDefaultTextWrapType(TextWrapType textsampleType)
+        public void SetDefaultTextWrapType(TextWrapType textWrapType)
         {
-            switch (textsampleType)
+            switch (textWrapType)
             {
                 case TextWrapType.TextWrap_Straight:
                     BtnTextWrap_Straight.IsChecked = true;
